@@ -59,9 +59,11 @@ namespace ValdeRen.Tests
             return Regex.Match(Html, "<[a-z]+ [^>]*id=\"[^\"]*_" + id + "\"[^>]*>").Value;
         }
 
+        /// <summary>A label's text, without the tags inside it.</summary>
         public string Texto(string id)
         {
-            return WebUtility.HtmlDecode(Regex.Match(Html, "id=\"[^\"]*_" + id + "\"[^>]*>([^<]*)<").Groups[1].Value);
+            var texto = Regex.Match(Html, "<span id=\"[^\"]*_" + id + "\"[^>]*>(.*?)</span>").Groups[1].Value;
+            return WebUtility.HtmlDecode(Regex.Replace(texto, "<[^>]*>", "")).Trim();
         }
 
         public string Atributo(string id, string atributo)
