@@ -24,8 +24,9 @@ namespace ValdeRen.Web.Catalogos
         protected void dv_Datos_DataBound(object sender, EventArgs e)
         {
             // With no record bound, for example no id or an id with no match, the form switches to
-            // insert mode so a new record can be typed.
-            if (dv_Datos.PageCount < 1)
+            // insert mode once so a new record can be typed; ChangeMode rebinds, so an insert-mode
+            // form is left as it is.
+            if (dv_Datos.PageCount < 1 && dv_Datos.CurrentMode != DetailsViewMode.Insert)
             {
                 dv_Datos.ChangeMode(DetailsViewMode.Insert);
             }
