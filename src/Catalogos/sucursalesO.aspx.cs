@@ -16,7 +16,7 @@ namespace ValdeRen.Web.Catalogos {
         }
 
         protected void dv_Datos_DataBound(object sender, EventArgs e) {
-            if (dv_Datos.PageCount < 1) {
+            if (dv_Datos.PageCount < 1 && dv_Datos.CurrentMode != DetailsViewMode.Insert) {
                 dv_Datos.ChangeMode(DetailsViewMode.Insert);
             }
         }
