@@ -1,7 +1,8 @@
 #!/bin/bash
 # ./run.sh start  builds and serves ValdeRen.Web on http://127.0.0.1:8080/ (database valderen).
 # ./run.sh test   builds, serves a copy on http://127.0.0.1:8081/ over a fresh database
-#                 valderen_test, runs the tests in tests/ and stops what it started.
+#                 valderen_test, runs the tests in tests/ and stops what it started (MariaDB too,
+#                 unless it was already running).
 set -e
 cd "$(dirname "$0")"
 
@@ -54,6 +55,7 @@ parar() {
 }
 
 dotnet build src/ValdeRen.Web.csproj -nologo -v q
+service mariadb status > /dev/null 2>&1 && mariadb_activo=1
 service mariadb start > /dev/null
 case "$1" in
     start)
@@ -69,7 +71,7 @@ case "$1" in
         sitio=/tmp/valderen-sitio-test
         rm -rf "$sitio" && cp -r src "$sitio"
         sed -i 's/Database=valderen;/Database=valderen_test;/' "$sitio/Web.config"
-        trap 'parar 8081' EXIT
+        trap 'parar 8081; [ -n "$mariadb_activo" ] || service mariadb stop > /dev/null' EXIT
         servir "$sitio" 8081
         VALDEREN_URL=http://127.0.0.1:8081/ \
         VALDEREN_DB="Server=127.0.0.1;Database=valderen_test;User ID=valderen;Password=valderen" \
