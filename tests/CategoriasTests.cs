@@ -24,9 +24,9 @@ namespace ValdeRen.Tests
             }
 
             var p = await Pagina.Abrir("Catalogos/categorias.aspx");
-            Assert.Equal(("12", "12", "2"), (p.Texto("lbl_TotalReg"), p.Texto("lbl_RegFiltrados"), p.Texto("lbl_TotalPaginas")));
+            Assert.Equal(("12", "12", "2"), p.Totales());
             VerPagina(p, "1", nombres.Take(10).ToArray());
-            Assert.Equal(Base.Ejecutar("SELECT idCategoria FROM categorias WHERE nombre = 'Cat01'").ToString(), p.Filas("gv_Datos")[0][0]);
+            Assert.Equal(Base.Ejecutar("SELECT idCategoria FROM categorias WHERE nombre = @p0", "Cat01").ToString(), p.Filas("gv_Datos")[0][0]);
 
             p = await p.Enviar("btn_Siguiente");
             VerPagina(p, "2", "Cat11", "Cat12");
@@ -41,7 +41,7 @@ namespace ValdeRen.Tests
             VerPagina(p, "1", nombres.Take(10).ToArray());
 
             p = await p.Enviar("btn_Refresh", "", ("TextBox1", "t1"));
-            Assert.Equal(("12", "3", "1"), (p.Texto("lbl_TotalReg"), p.Texto("lbl_RegFiltrados"), p.Texto("lbl_TotalPaginas")));
+            Assert.Equal(("12", "3", "1"), p.Totales());
             VerPagina(p, "1", "Cat10", "Cat11", "Cat12");
             p = await p.Enviar("btn_Limpiar");
             Assert.Equal(("", "12"), (p.Atributo("TextBox1", "value"), p.Texto("lbl_RegFiltrados")));

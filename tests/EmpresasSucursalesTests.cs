@@ -28,13 +28,13 @@ namespace ValdeRen.Tests
         {
             Sembrar();
             var p = await Pagina.Abrir("Catalogos/" + pagina + ".aspx");
-            Assert.Equal(("11", "11", "2"), (p.Texto("lbl_TotalReg"), p.Texto("lbl_RegFiltrados"), p.Texto("lbl_TotalPaginas")));
+            Assert.Equal(("11", "11", "2"), p.Totales());
             Func<int, string[]> fila = i => new[] { i.ToString(), prefijo + i.ToString("00"), i % 2 == 1 ? impar : par };
             Assert.Equal(Enumerable.Range(1, 10).Select(fila), p.Filas("gv_Datos").Select(f => f[2..]));
             p = await p.Enviar("btn_Siguiente");
             Assert.Equal(new[] { fila(11) }, p.Filas("gv_Datos").Select(f => f[2..]));
             p = await p.Enviar("btn_Refresh", "", ("TextBox1", "1"));
-            Assert.Equal(("11", "3", "1"), (p.Texto("lbl_TotalReg"), p.Texto("lbl_RegFiltrados"), p.Texto("lbl_TotalPaginas")));
+            Assert.Equal(("11", "3", "1"), p.Totales());
             Assert.Equal(new[] { "01", "10", "11" }.Select(n => prefijo + n), p.Filas("gv_Datos").Select(f => f[3]));
         }
 
@@ -48,11 +48,11 @@ namespace ValdeRen.Tests
             var segundo = p.Opciones(lista)[1];
             p = await p.Enviar("btn_Guardar", "", ("txt_Nombre", "Nueva"), (lista, idPadre(segundo)));
             Assert.Contains("DATOS GUARDADOS", p.Texto("lbl_Mensaje"));
-            Assert.Equal(idPadre(segundo), Base.Ejecutar("SELECT " + padreId + " FROM " + tabla + " WHERE nombre = 'Nueva'").ToString());
+            Assert.Equal(idPadre(segundo), Base.Ejecutar("SELECT " + padreId + " FROM " + tabla + " WHERE nombre = @p0", "Nueva").ToString());
             p = await p.Enviar("btn_Guardar", "", ("txt_Nombre", "Nueva"), (lista, idPadre(segundo)));
             Assert.Contains("NO SE PUDO GUARDAR, VERIFIQUE QUE NO EXISTA", p.Texto("lbl_Mensaje"));
 
-            p = await Pagina.Abrir("Catalogos/" + pagina + "O.aspx?id=" + Base.Ejecutar("SELECT " + id + " FROM " + tabla + " WHERE nombre = 'Nueva'"));
+            p = await Pagina.Abrir("Catalogos/" + pagina + "O.aspx?id=" + Base.Ejecutar("SELECT " + id + " FROM " + tabla + " WHERE nombre = @p0", "Nueva"));
             Assert.Equal("Nueva", p.Atributo("txt_Nombre", "value"));
             Assert.Contains("*" + segundo, p.Opciones(lista));
             p = await p.Enviar("btn_Guardar", "", (lista, idPadre(primero)));

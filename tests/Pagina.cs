@@ -66,6 +66,12 @@ namespace ValdeRen.Tests
             return WebUtility.HtmlDecode(Regex.Replace(texto, "<[^>]*>", "")).Trim();
         }
 
+        /// <summary>A list page's counts: all records, those the filter keeps, and its pages.</summary>
+        public (string, string, string) Totales()
+        {
+            return (Texto("lbl_TotalReg"), Texto("lbl_RegFiltrados"), Texto("lbl_TotalPaginas"));
+        }
+
         public string Atributo(string id, string atributo)
         {
             return WebUtility.HtmlDecode(Regex.Match(Etiqueta(id), atributo + "=\"([^\"]*)\"").Groups[1].Value);
