@@ -43,6 +43,10 @@ namespace ValdeRen.Tests
             p = await p.Enviar("btn_Refresh", "", ("TextBox1", "t1"));
             Assert.Equal(("12", "3", "1"), p.Totales());
             VerPagina(p, "1", "Cat10", "Cat11", "Cat12");
+            p = await (await p.Enviar("btn_Refresh", "", ("TextBox1", "zz"))).Enviar("btn_Siguiente");
+            Assert.Equal(("0", "1"), (p.Texto("lbl_TotalPaginas"), p.Texto("lbl_NumPagina")));
+            p = await (await p.Enviar("btn_Ultimo")).Enviar("btn_Anterior");
+            Assert.Equal("0", p.Texto("lbl_NumPagina"));
             p = await p.Enviar("btn_Limpiar");
             Assert.Equal(("", "12"), (p.Atributo("TextBox1", "value"), p.Texto("lbl_RegFiltrados")));
             VerPagina(p, "1", nombres.Take(10).ToArray());
@@ -64,6 +68,7 @@ namespace ValdeRen.Tests
             Assert.Equal("", p.Atributo("txt_Nombre", "value"));
             p = await p.Enviar("btn_Guardar", "", ("txt_Nombre", "Papelería"));
             Assert.Contains("NO SE PUDO GUARDAR, VERIFIQUE QUE NO EXISTA", p.Texto("lbl_Mensaje"));
+            Assert.Equal("Papelería", p.Atributo("txt_Nombre", "value"));
             Assert.Equal(1L, Base.Ejecutar("SELECT COUNT(*) FROM categorias"));
 
             var id = Base.Ejecutar("SELECT idCategoria FROM categorias");

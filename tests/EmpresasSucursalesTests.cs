@@ -51,6 +51,7 @@ namespace ValdeRen.Tests
             Assert.Equal(idPadre(segundo), Base.Ejecutar("SELECT " + padreId + " FROM " + tabla + " WHERE nombre = @p0", "Nueva").ToString());
             p = await p.Enviar("btn_Guardar", "", ("txt_Nombre", "Nueva"), (lista, idPadre(segundo)));
             Assert.Contains("NO SE PUDO GUARDAR, VERIFIQUE QUE NO EXISTA", p.Texto("lbl_Mensaje"));
+            Assert.Equal("Nueva", p.Atributo("txt_Nombre", "value"));
 
             p = await Pagina.Abrir("Catalogos/" + pagina + "O.aspx?id=" + Base.Ejecutar("SELECT " + id + " FROM " + tabla + " WHERE nombre = @p0", "Nueva"));
             Assert.Equal("Nueva", p.Atributo("txt_Nombre", "value"));

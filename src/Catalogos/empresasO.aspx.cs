@@ -80,9 +80,12 @@ namespace ValdeRen.Web.Catalogos
             if (hd_id.Value == "0")
             {
                 afect = handler.insEmpresas(info);
-                // The name is cleared only after an insert, so the form is ready for another entry
-                // while an edit keeps its text.
-                limpiarTxt();
+                // The name is cleared only after a saved insert, so the form is ready for another
+                // entry while an edit or a rejected name keeps its text.
+                if (afect == 1)
+                {
+                    limpiarTxt();
+                }
             }
             else
             {

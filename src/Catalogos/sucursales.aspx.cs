@@ -37,8 +37,9 @@ namespace ValdeRen.Web.Catalogos
             // Int16 limits the page number to 32767.
             var numPag = Int16.Parse(lbl_NumPagina.Text.ToString());
 
-            // Page 1 is the lower bound, so Previous does nothing there.
-            if (lbl_NumPagina.Text != "1")
+            // Page 1 is the lower bound, so Previous does nothing there, nor on the page 0 that
+            // Last shows when the filter leaves no page.
+            if (numPag > 1)
             {
                 numPag = (Int16)(numPag - 1);
                 lbl_NumPagina.Text = numPag.ToString();
@@ -49,9 +50,8 @@ namespace ValdeRen.Web.Catalogos
         {
             var numPag = Int16.Parse(lbl_NumPagina.Text.ToString());
             
-            // The labels are compared as text, so the page stops at the value shown in
-            // lbl_TotalPaginas.
-            if (lbl_NumPagina.Text != lbl_TotalPaginas.Text)
+            // The page stops at lbl_TotalPaginas, and stays at 1 when the filter leaves no page.
+            if (numPag < Int16.Parse(lbl_TotalPaginas.Text.ToString()))
             {
                 numPag = (Int16)(numPag + 1);
                 lbl_NumPagina.Text = numPag.ToString();

@@ -52,7 +52,9 @@ namespace ValdeRen.Web.Catalogos {
             var res = 0;
             if (hd_id.Value == "0") {
                 res = s.insSucursales(sucursal);
-                limpiarTxt();
+                if (res == 1) {
+                    limpiarTxt();
+                }
             }else {
                 res = s.modSucursales(sucursal);
             }
