@@ -44,9 +44,10 @@ namespace ValdeRen.Tests
             Assert.Equal(("12", "3", "1"), p.Totales());
             VerPagina(p, "1", "Cat10", "Cat11", "Cat12");
             p = await (await p.Enviar("btn_Refresh", "", ("TextBox1", "zz"))).Enviar("btn_Siguiente");
-            Assert.Equal(("0", "1"), (p.Texto("lbl_TotalPaginas"), p.Texto("lbl_NumPagina")));
+            Assert.Equal(("12", "0", "0"), p.Totales());
+            VerPagina(p, "1");
             p = await (await p.Enviar("btn_Ultimo")).Enviar("btn_Anterior");
-            Assert.Equal("0", p.Texto("lbl_NumPagina"));
+            VerPagina(p, "0");
             p = await p.Enviar("btn_Limpiar");
             Assert.Equal(("", "12"), (p.Atributo("TextBox1", "value"), p.Texto("lbl_RegFiltrados")));
             VerPagina(p, "1", nombres.Take(10).ToArray());
