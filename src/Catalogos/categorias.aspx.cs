@@ -35,7 +35,7 @@ namespace ValdeRen.Web.Catalogos
         protected void btn_Anterior_Click(object sender, EventArgs e)
         {
             // Int16 limits the page number to 32767.
-            var numPag = Int16.Parse(lbl_NumPagina.Text.ToString());
+            var numPag = Int16.Parse(lbl_NumPagina.Text);
 
             // Page 1 is the lower bound, so Previous does nothing there, nor on the page 0 that
             // Last shows when the filter leaves no page.
@@ -48,10 +48,10 @@ namespace ValdeRen.Web.Catalogos
 
         protected void btn_Siguiente_Click(object sender, EventArgs e)
         {
-            var numPag = Int16.Parse(lbl_NumPagina.Text.ToString());
+            var numPag = Int16.Parse(lbl_NumPagina.Text);
             
             // The page stops at lbl_TotalPaginas, and stays at 1 when the filter leaves no page.
-            if (numPag < Int16.Parse(lbl_TotalPaginas.Text.ToString()))
+            if (numPag < Int16.Parse(lbl_TotalPaginas.Text))
             {
                 numPag = (Int16)(numPag + 1);
                 lbl_NumPagina.Text = numPag.ToString();

@@ -57,7 +57,7 @@ namespace ValdeRen.Web.Catalogos
                 {
                     if (Request.QueryString["id"] != null)
                     {
-                        hd_id.Value = Request.QueryString["id"].ToString();
+                        hd_id.Value = Request.QueryString["id"];
                     }
                 }
             }
@@ -73,7 +73,7 @@ namespace ValdeRen.Web.Catalogos
             var handler = new HandlerEmpresas();
             // Both the id and the selected category must parse as Int16, so values above 32767
             // throw and reach the catch in btn_Guardar_Click.
-            var info = new empresa(((TextBox)dv_Datos.FindControl("txt_Nombre")).Text, Int16.Parse(hd_id.Value.ToString()), Int16.Parse(((DropDownList)dv_Datos.FindControl("ddl_Categorias")).SelectedItem.Value.ToString()));
+            var info = new empresa(((TextBox)dv_Datos.FindControl("txt_Nombre")).Text, Int16.Parse(hd_id.Value), Int16.Parse(((DropDownList)dv_Datos.FindControl("ddl_Categorias")).SelectedItem.Value));
             var afect = 0;
 
             // An id of "0" means insert; any other id updates that record.

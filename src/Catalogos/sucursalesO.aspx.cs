@@ -34,7 +34,7 @@ namespace ValdeRen.Web.Catalogos {
             try {
                 if (Request.QueryString.Count > 0) {
                     if (Request.QueryString["id"] != null) {
-                        hd_id.Value = Request.QueryString["id"].ToString();
+                        hd_id.Value = Request.QueryString["id"];
                     }
                 }
             }catch {
@@ -46,8 +46,8 @@ namespace ValdeRen.Web.Catalogos {
         private void guardarDatos() {
             var s = new HandlerSucursales();
             var sucursal = new sucursal(((TextBox)dv_Datos.FindControl("txt_Nombre")).Text, 
-                                        short.Parse(hd_id.Value.ToString()), 
-                                        short.Parse(((DropDownList)dv_Datos.FindControl("ddl_Empresas")).SelectedItem.Value.ToString()));
+                                        short.Parse(hd_id.Value), 
+                                        short.Parse(((DropDownList)dv_Datos.FindControl("ddl_Empresas")).SelectedItem.Value));
 
             var res = 0;
             if (hd_id.Value == "0") {
