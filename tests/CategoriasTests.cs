@@ -40,16 +40,16 @@ namespace ValdeRen.Tests
             p = await p.Enviar("btn_Anterior");
             VerPagina(p, "1", nombres.Take(10).ToArray());
 
-            p = await p.Enviar("btn_Refresh", "", ("TextBox1", "t1"));
+            p = await p.Enviar("btn_Refresh", "", ("txt_Filtro", "t1"));
             Assert.Equal(("12", "3", "1"), p.Totales());
             VerPagina(p, "1", "Cat10", "Cat11", "Cat12");
-            p = await (await p.Enviar("btn_Refresh", "", ("TextBox1", "zz"))).Enviar("btn_Siguiente");
+            p = await (await p.Enviar("btn_Refresh", "", ("txt_Filtro", "zz"))).Enviar("btn_Siguiente");
             Assert.Equal(("12", "0", "0"), p.Totales());
             VerPagina(p, "1");
             p = await (await p.Enviar("btn_Ultimo")).Enviar("btn_Anterior");
             VerPagina(p, "0");
             p = await p.Enviar("btn_Limpiar");
-            Assert.Equal(("", "12"), (p.Atributo("TextBox1", "value"), p.Texto("lbl_RegFiltrados")));
+            Assert.Equal(("", "12"), (p.Atributo("txt_Filtro", "value"), p.Texto("lbl_RegFiltrados")));
             VerPagina(p, "1", nombres.Take(10).ToArray());
 
             p = await p.Enviar("btn_Nuevo");

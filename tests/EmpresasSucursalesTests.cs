@@ -33,7 +33,7 @@ namespace ValdeRen.Tests
             Assert.Equal(Enumerable.Range(1, 10).Select(fila), p.Filas("gv_Datos").Select(f => f[2..]));
             p = await p.Enviar("btn_Siguiente");
             Assert.Equal(new[] { fila(11) }, p.Filas("gv_Datos").Select(f => f[2..]));
-            p = await p.Enviar("btn_Refresh", "", ("TextBox1", "1"));
+            p = await p.Enviar("btn_Refresh", "", ("txt_Filtro", "1"));
             Assert.Equal(("11", "3", "1"), p.Totales());
             Assert.Equal(new[] { "01", "10", "11" }.Select(n => prefijo + n), p.Filas("gv_Datos").Select(f => f[3]));
         }
@@ -59,7 +59,7 @@ namespace ValdeRen.Tests
             p = await p.Enviar("btn_Guardar", "", (lista, idPadre(primero)));
             Assert.Contains("DATOS GUARDADOS", p.Texto("lbl_Mensaje"));
 
-            p = await (await Pagina.Abrir("Catalogos/" + pagina + ".aspx")).Enviar("btn_Refresh", "", ("TextBox1", "Nueva"));
+            p = await (await Pagina.Abrir("Catalogos/" + pagina + ".aspx")).Enviar("btn_Refresh", "", ("txt_Filtro", "Nueva"));
             Assert.Equal(new[] { new[] { "Nueva", primero } }, p.Filas("gv_Datos").Select(f => f[3..]));
         }
 

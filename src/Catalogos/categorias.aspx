@@ -15,7 +15,7 @@
             <asp:Panel ID="pan_General" runat="server">
                 <asp:LinkButton ID="btn_Limpiar" runat="server" OnClick="btn_Limpiar_Click">Limpiar</asp:LinkButton>
                 <i id="i_Editar" runat="server" class="fa fa-search"></i>
-                <asp:TextBox ID="TextBox1" runat="server" />
+                <asp:TextBox ID="txt_Filtro" runat="server" />
                 <asp:GridView ID="gv_Datos" runat="server" AutoGenerateColumns="False" DataKeyNames="idCategoria" DataSourceID="MYSQL_Datos"
                     OnDataBound="gv_Datos_DataBound" OnRowCreated="gv_Datos_RowCreated" OnSelectedIndexChanged="gv_Datos_SelectedIndexChanged">
                     <Columns>
@@ -29,7 +29,7 @@
                     ConnectionString="<%$ ConnectionStrings:ValdeRen %>" ProviderName="<%$ ConnectionStrings:ValdeRen.ProviderName %>"
                     SelectCommand="SELECT idCategoria, nombre FROM (SELECT idCategoria, nombre, ROW_NUMBER() OVER (ORDER BY nombre) AS fila FROM categorias WHERE nombre LIKE CONCAT('%', @filtro, '%')) t WHERE fila > (@pagina - 1) * 10 AND fila <= @pagina * 10 ORDER BY fila">
                     <SelectParameters>
-                        <asp:ControlParameter Name="filtro" ControlID="TextBox1" PropertyName="Text" ConvertEmptyStringToNull="false" />
+                        <asp:ControlParameter Name="filtro" ControlID="txt_Filtro" PropertyName="Text" ConvertEmptyStringToNull="false" />
                         <asp:ControlParameter Name="pagina" ControlID="lbl_NumPagina" PropertyName="Text" Type="Int32" />
                     </SelectParameters>
                 </asp:SqlDataSource>

@@ -15,7 +15,7 @@ namespace ValdeRen.Web.Catalogos
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
-            TextBox1.Focus();
+            txt_Filtro.Focus();
             lbl_Mensaje.Text = string.Empty;
             if (!IsPostBack)
             {
@@ -163,7 +163,7 @@ namespace ValdeRen.Web.Catalogos
 
         private void limpiarTextbox()
         {
-            TextBox1.Text = string.Empty;
+            txt_Filtro.Text = string.Empty;
             obtenerTotalDatos();
         }
 
@@ -175,7 +175,7 @@ namespace ValdeRen.Web.Catalogos
             try
             {
                 var handler = new HandlerEmpresas();
-                var Params = new empresa(TextBox1.Text);
+                var Params = new empresa(txt_Filtro.Text);
 
                 // The handler returns the same entity type with the page, filtered and total
                 // counts filled in.

@@ -101,13 +101,13 @@ namespace ValdeRen.Web.Catalogos {
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl i_Editar;
         
         /// <summary>
-        /// TextBox1 control.
+        /// txt_Filtro control.
         /// </summary>
         /// <remarks>
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox TextBox1;
+        protected global::System.Web.UI.WebControls.TextBox txt_Filtro;
         
         /// <summary>
         /// gv_Datos control.
