@@ -27,10 +27,10 @@ namespace ValdeRen.Tests
 
             // Each Refresh requeries only its own summary; the other keeps what it showed.
             Base.Ejecutar("INSERT INTO tickets (estatus, tipo) VALUES (@p0, @p1)", "Cerrado", "Consulta");
-            p = await p.Enviar("btn_Refresh5");
+            p = await p.Enviar("btn_RefreshConcentrado");
             Assert.Equal(new[] { new[] { "Abierto", "2" }, new[] { "Cerrado", "2" } }, p.Filas("gv_Concentrado"));
             Assert.Equal(new[] { new[] { "Consulta", "1" }, new[] { "Falla", "2" } }, p.Filas("gv_TicktesPorTipo"));
-            p = await p.Enviar("btn_Refresh6");
+            p = await p.Enviar("btn_RefreshPorTipo");
             Assert.Equal(new[] { new[] { "Consulta", "2" }, new[] { "Falla", "2" } }, p.Filas("gv_TicktesPorTipo"));
         }
     }

@@ -3,7 +3,7 @@
     <asp:UpdatePanel ID="up_ConcentradoTickets" runat="server">
         <ContentTemplate>
             <asp:Label ID="lbl_Concentrado" runat="server" Text="Tickets por estatus" />
-            <asp:LinkButton ID="btn_Refresh5" runat="server" OnClick="btn_Refresh5_Click">Refresh</asp:LinkButton>
+            <asp:LinkButton ID="btn_RefreshConcentrado" runat="server" OnClick="btn_RefreshConcentrado_Click">Refresh</asp:LinkButton>
             <asp:GridView ID="gv_Concentrado" runat="server" DataSourceID="MYSQL_Concentrado" />
             <asp:SqlDataSource ID="MYSQL_Concentrado" runat="server"
                 ConnectionString="<%$ ConnectionStrings:ValdeRen %>" ProviderName="<%$ ConnectionStrings:ValdeRen.ProviderName %>"
@@ -12,8 +12,8 @@
     </asp:UpdatePanel>
     <asp:UpdatePanel ID="up_ConcentradoTipos" runat="server">
         <ContentTemplate>
-            <asp:Label ID="Label1" runat="server" Text="Tickets por tipo" />
-            <asp:LinkButton ID="btn_Refresh6" runat="server" OnClick="btn_Refresh6_Click">Refresh</asp:LinkButton>
+            <asp:Label ID="lbl_ConcentradoPorTipo" runat="server" Text="Tickets por tipo" />
+            <asp:LinkButton ID="btn_RefreshPorTipo" runat="server" OnClick="btn_RefreshPorTipo_Click">Refresh</asp:LinkButton>
             <asp:GridView ID="gv_TicktesPorTipo" runat="server" DataSourceID="MYSQL_ConcentradoPorTipo" />
             <asp:SqlDataSource ID="MYSQL_ConcentradoPorTipo" runat="server"
                 ConnectionString="<%$ ConnectionStrings:ValdeRen %>" ProviderName="<%$ ConnectionStrings:ValdeRen.ProviderName %>"
@@ -23,7 +23,7 @@
     <asp:UpdatePanel ID="up_Comentarios" runat="server">
         <ContentTemplate>
             <asp:Label ID="lbl_Crear" runat="server" Text="Crear" />
-            <asp:LinkButton ID="btn_Refresh7" runat="server">Refresh</asp:LinkButton>
+            <asp:LinkButton ID="btn_RefreshComentarios" runat="server">Refresh</asp:LinkButton>
             <asp:DropDownList ID="ddl_Categorias" runat="server" DataSourceID="MYSQL_Categorias" DataTextField="nombre" DataValueField="idCategoria" />
             <asp:SqlDataSource ID="MYSQL_Categorias" runat="server"
                 ConnectionString="<%$ ConnectionStrings:ValdeRen %>" ProviderName="<%$ ConnectionStrings:ValdeRen.ProviderName %>"

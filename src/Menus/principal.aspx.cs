@@ -12,13 +12,13 @@ namespace ValdeRen.Web.Menus
 
         }
 
-        protected void btn_Refresh5_Click(object sender, EventArgs e)
+        protected void btn_RefreshConcentrado_Click(object sender, EventArgs e)
         {
             // Rebinding runs the grid's data source query again to refresh the summary.
             gv_Concentrado.DataBind();
         }
 
-        protected void btn_Refresh6_Click(object sender, EventArgs e)
+        protected void btn_RefreshPorTipo_Click(object sender, EventArgs e)
         {
             // Refreshes only the per-type grid; the other panels stay unchanged.
             gv_TicktesPorTipo.DataBind();

@@ -20,13 +20,13 @@ namespace ValdeRen.Web.Menus {
         protected global::System.Web.UI.WebControls.Label lbl_Concentrado;
         
         /// <summary>
-        /// btn_Refresh5 control.
+        /// btn_RefreshConcentrado control.
         /// </summary>
         /// <remarks>
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton btn_Refresh5;
+        protected global::System.Web.UI.WebControls.LinkButton btn_RefreshConcentrado;
         
         /// <summary>
         /// gv_Concentrado control.
@@ -56,22 +56,22 @@ namespace ValdeRen.Web.Menus {
         protected global::System.Web.UI.UpdatePanel up_ConcentradoTipos;
         
         /// <summary>
-        /// Label1 control.
+        /// lbl_ConcentradoPorTipo control.
         /// </summary>
         /// <remarks>
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label Label1;
+        protected global::System.Web.UI.WebControls.Label lbl_ConcentradoPorTipo;
         
         /// <summary>
-        /// btn_Refresh6 control.
+        /// btn_RefreshPorTipo control.
         /// </summary>
         /// <remarks>
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton btn_Refresh6;
+        protected global::System.Web.UI.WebControls.LinkButton btn_RefreshPorTipo;
         
         /// <summary>
         /// gv_TicktesPorTipo control.
@@ -110,13 +110,13 @@ namespace ValdeRen.Web.Menus {
         protected global::System.Web.UI.WebControls.Label lbl_Crear;
         
         /// <summary>
-        /// btn_Refresh7 control.
+        /// btn_RefreshComentarios control.
         /// </summary>
         /// <remarks>
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton btn_Refresh7;
+        protected global::System.Web.UI.WebControls.LinkButton btn_RefreshComentarios;
         
         /// <summary>
         /// ddl_Categorias control.
