@@ -44,19 +44,19 @@ namespace ValdeRen.Web.Catalogos {
         }
 
         private void guardarDatos() {
-            var s = new HandlerSucursales();
+            var handler = new HandlerSucursales();
             var sucursal = new sucursal(((TextBox)dv_Datos.FindControl("txt_Nombre")).Text, 
                                         short.Parse(hd_id.Value), 
                                         short.Parse(((DropDownList)dv_Datos.FindControl("ddl_Empresas")).SelectedItem.Value));
 
             var res = 0;
             if (hd_id.Value == "0") {
-                res = s.insSucursales(sucursal);
+                res = handler.insSucursales(sucursal);
                 if (res == 1) {
                     limpiarTxt();
                 }
             }else {
-                res = s.modSucursales(sucursal);
+                res = handler.modSucursales(sucursal);
             }
 
             if (res == 1) {
